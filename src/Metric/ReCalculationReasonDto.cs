@@ -1,0 +1,10 @@
+namespace Telvalor.Core.Api.Contracts.Metric;
+
+/// <summary>
+/// Why a recalculation task was created.
+/// </summary>
+public enum ReCalculationReasonDto
+{
+    Manual,
+    SourceDataChanged
+}
